@@ -61,9 +61,7 @@ namespace Terminal.API
 		//BOOL VALRIVIA_UnitGetTouchScreenEnable();
 		public static bool UnitGetTouchScreenEnable()
 		{
-			bool bTouchEnable = true;
-			UnitWrapApi.VALRIVIA_UnitGetTouchScreenEnable(bTouchEnable); 
-			return bTouchEnable;
+			return UnitWrapApi.VALRIVIA_UnitGetTouchScreenEnable();
 		}
 
 		//void VALRIVIA_UnitGetDeviceID(BYTE* Id, int Length);

@@ -101,6 +101,7 @@ namespace Terminal.API {
         public bool StartScanListener() {
             if (!bWait) {
                 bWait = true;
+                dcdThread = new Thread(this.dcdThreadStart);
                 dcdThread.Start();
             }
             return bWait;

@@ -41,9 +41,9 @@ namespace Terminal.API {
             set {
                 if (value != null)
                     if (value.Length <= 128) {
-                        // Array.Initialize does nothing on a byte array, so bytes past the new
-                        // value's length keep what an earlier, longer value put there.
-                        str.Initialize();
+                        // Cleared first, so bytes past the new value's length are zero and
+                        // nothing of an earlier, longer value stays.
+                        Array.Clear(str, 0, str.Length);
                         value.CopyTo(str, 0);
                     } else
                         throw new DcdException("OCR template array length must be no greater than 128 bytes long.");
@@ -63,7 +63,7 @@ namespace Terminal.API {
             set {
                 if (value != null)
                     if (value.Length <= 64) {
-                        charClass1.Initialize();
+                        Array.Clear(charClass1, 0, charClass1.Length);
                         value.CopyTo(charClass1, 0);
                     } else
                         throw new DcdException("OCR character class array length must be no greater than 64 bytes long.");
@@ -81,7 +81,7 @@ namespace Terminal.API {
             set {
                 if (value != null)
                     if (value.Length <= 64) {
-                        charClass2.Initialize();
+                        Array.Clear(charClass2, 0, charClass2.Length);
                         value.CopyTo(charClass2, 0);
                     } else
                         throw new DcdException("OCR character class array length must be no greater than 64 bytes long.");

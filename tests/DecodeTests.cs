@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.WindowsCE.Forms;
@@ -139,5 +141,32 @@ public class DecodeTests {
         ui.Join();
         Assert.Equal(uiThread, handlerThread);
         Assert.Equal("ON-UI", label);
+    }
+
+    [Fact]
+    public void ImageScanIsReadIntoTheAssignedBuffer() {
+        byte[] image = new byte[5000];
+        new Random(7).NextBytes(image);
+        string path = Path.GetTempFileName();
+        File.WriteAllBytes(path, image);
+        Scans.Use("28 " + path, "28 " + path);
+        using (DcdHandle laser = new DcdHandle(DcdDeviceCap.Barcode))
+            Assert.False(laser.AssignImageBuffer());
+
+        using (DcdHandle imager = new DcdHandle(DcdDeviceCap.Image)) {
+            Assert.False(imager.UnassignImageBuffer());
+            Assert.Equal(0, imager.ReadImageSize(imager.PostRequestWait(Single)));
+
+            Assert.True(imager.AssignImageBuffer());
+            int reqID = imager.PostRequestWait(Single);
+            Assert.Equal(CodeId.Image, imager.GetCodeId(reqID));
+            Assert.Equal(image.Length, imager.ReadImageSize(reqID));
+            byte[] read = new byte[image.Length];
+            Array.Copy(imager.ImageBuffer, read, read.Length);
+            Assert.Equal(image, read);
+            Assert.True(imager.ReleaseImageBuffer(reqID));
+            Assert.True(imager.UnassignImageBuffer());
+            Assert.Null(imager.ImageBuffer);
+        }
     }
 }

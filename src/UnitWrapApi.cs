@@ -92,20 +92,21 @@ namespace Terminal.API {
         internal static extern int VALRIVIA_DLBT_Reset();
 
         /// <summary>
-        /// One native pairing entry; the driver returns an array of them.
+        /// One native pairing entry; the driver returns an array of them. Its WCHAR arrays are
+        /// read as ushort, since Mono marshals a char array in a structure one byte a char.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
+        [StructLayout(LayoutKind.Sequential)]
         struct BTPairEntry {
             public ulong bt_addr;
             public uint cod;
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 14)]
-            public char[] addrstr;
+            public ushort[] addrstr;
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 256)]
-            public char[] name;
+            public ushort[] name;
             public bool auth;
             public bool encrypt;
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 7)]
-            public char[] port;
+            public ushort[] port;
             public int portindex;
             public BTDirect direction;
         }
@@ -149,9 +150,9 @@ namespace Terminal.API {
             return new BTPair(bt_addr, cod, addrstr, name, auth, encrypt, port, portindex, direction);
         }
 
-        static void CopyRow(char[] from, char[,] to, int row) {
+        static void CopyRow(ushort[] from, char[,] to, int row) {
             for (int j = 0; j < from.Length; j++)
-                to[row, j] = from[j];
+                to[row, j] = (char)from[j];
         }
     }
 }

@@ -262,6 +262,13 @@ static struct request *find_request(HANDLE h, int id)
     return NULL;
 }
 
+/* The scan a request holds, or NULL. */
+static struct scan *scan_of(HANDLE h, int id)
+{
+    struct request *r = find_request(h, id);
+    return (r && r->done) ? &r->scan : NULL;
+}
+
 /* Takes the next scan line, writing an image into the port's buffer. FALSE: none is left. */
 static BOOL take_scan(struct port *p, struct scan *s)
 {
@@ -442,8 +449,8 @@ int VALRIVIA_DcdReadString(HANDLE h, int id, WCHAR *str, int max_length, int *co
 int VALRIVIA_DcdGetCodeID(HANDLE h, int id)
 {
     pthread_mutex_lock(&driver_lock);
-    struct request *r = find_request(h, id);
-    int code = (r && r->done) ? r->scan.code : 0;
+    struct scan *s = scan_of(h, id);
+    int code = s ? s->code : 0;
     pthread_mutex_unlock(&driver_lock);
     return code;
 }
@@ -471,11 +478,11 @@ BOOL VALRIVIA_DcdSetReadAhead(HANDLE h, BOOL enable)
 int VALRIVIA_RfidReadTagReport(HANDLE h, int id, int *report, int size)
 {
     pthread_mutex_lock(&driver_lock);
-    struct request *r = find_request(h, id);
-    int n = (r && r->done) ? r->scan.report_bytes : 0;
+    struct scan *s = scan_of(h, id);
+    int n = s ? s->report_bytes : 0;
     if (report && n) {
         n = n < size ? n : size;
-        memcpy(report, r->scan.report, n);
+        memcpy(report, s->report, n);
     }
     pthread_mutex_unlock(&driver_lock);
     return n;
@@ -514,8 +521,8 @@ int VALRIVIA_DcdUnassignImgBuffer(HANDLE h)
 int VALRIVIA_DcdReadImageSize(HANDLE h, int id)
 {
     pthread_mutex_lock(&driver_lock);
-    struct request *r = find_request(h, id);
-    int size = (r && r->done) ? r->scan.image_size : 0;
+    struct scan *s = scan_of(h, id);
+    int size = s ? s->image_size : 0;
     pthread_mutex_unlock(&driver_lock);
     return size;
 }
@@ -523,10 +530,10 @@ int VALRIVIA_DcdReadImageSize(HANDLE h, int id)
 int VALRIVIA_DcdReleaseImage(HANDLE h, int id)
 {
     pthread_mutex_lock(&driver_lock);
-    struct request *r = find_request(h, id);
-    BOOL ok = r && r->done && r->scan.image_size;
+    struct scan *s = scan_of(h, id);
+    BOOL ok = s && s->image_size;
     if (ok)
-        r->scan.image_size = 0;
+        s->image_size = 0;
     pthread_mutex_unlock(&driver_lock);
     return ok;
 }

@@ -75,13 +75,12 @@ namespace Terminal.API {
             if (!DcdGetOCRTemplate(block))
                 return null;
 
-            byte[] str = new byte[OcrStrSize];
-            byte[] charClass1 = new byte[OcrClassSize];
-            byte[] charClass2 = new byte[OcrClassSize];
-            Array.Copy(block, 0, str, 0, OcrStrSize);
-            Array.Copy(block, OcrStrSize, charClass1, 0, OcrClassSize);
-            Array.Copy(block, OcrStrSize + OcrClassSize, charClass2, 0, OcrClassSize);
-            return new DcdOcrTemplate(str, charClass1, charClass2);
+            // The getters hand out the template's own buffers, which take the block's parts.
+            DcdOcrTemplate ocrTemplate = new DcdOcrTemplate(null, null, null);
+            Array.Copy(block, 0, ocrTemplate.Str, 0, OcrStrSize);
+            Array.Copy(block, OcrStrSize, ocrTemplate.CharClass1, 0, OcrClassSize);
+            Array.Copy(block, OcrStrSize + OcrClassSize, ocrTemplate.CharClass2, 0, OcrClassSize);
+            return ocrTemplate;
         }
 
         /// <summary>

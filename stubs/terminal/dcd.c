@@ -376,8 +376,9 @@ int VALRIVIA_DcdPostRequestWait(HANDLE h, int type)
     int id = 0;
     pthread_mutex_lock(&driver_lock);
     struct request *r = post(h, type, 0, 0, 0);
-    if (r && !r->done && take_scan(port_of(h), &s))
-        deliver(port_of(h), &s);
+    struct port *p = port_of(h);
+    if (r && !r->done && take_scan(p, &s))
+        deliver(p, &s);
     if (r && r->done)
         id = r->id;
     else if (r)

@@ -100,8 +100,16 @@ namespace Terminal.API {
         /// <returns>Boolean value indicating whether the scan listener started.</returns>
         public bool StartScanListener() {
             if (!bWait) {
+                // The new thread first waits for the last one to end, so that the last one's
+                // cleanup cannot reach the new request and event. It replaces the last one before
+                // bWait is set, so the last one never sees itself listening again.
+                Thread lastThread = dcdThread;
+                dcdThread = new Thread(delegate() {
+                    if (lastThread.IsAlive)
+                        lastThread.Join();
+                    WaitForScan();
+                });
                 bWait = true;
-                dcdThread = new Thread(this.dcdThreadStart);
                 dcdThread.Start();
             }
             return bWait;
@@ -127,15 +135,16 @@ namespace Terminal.API {
 			requestID = DcdWrapApi.VALRIVIA_DcdPostRequestEvent(hFile.Handle, (int)requestType, hEvent);
 
             // If either the event or the request could not be created, the thread ends without
-            // ever raising Scanned.
+            // ever raising Scanned, and the listener stops. A thread that a newer one has
+            // replaced stops too.
             if ((hEvent != IntPtr.Zero) && (requestID != -1)) {
-                while (bWait) {
+                while (bWait && dcdThread == Thread.CurrentThread) {
                     // uint.MaxValue waits with no timeout. Only a return of 0 counts as signalled,
                     // and any other result ends the loop.
                     if (WinCEApi.Win32_WaitForSingleObject(hEvent, uint.MaxValue) == 0) {
                         // Checked again because StopScanListener and Dispose signal this same
                         // event to wake the thread.
-                        if (bWait) {
+                        if (bWait && dcdThread == Thread.CurrentThread) {
 							
 							// Kept in a field because the EventHandler passed to Invoke cannot
 							// carry it to InvokeScan.
@@ -157,12 +166,17 @@ namespace Terminal.API {
                         bWait = false;
                     }
                 }
-                // Cleanup order is flush and cancel on the driver, then close the event. Zeroing
-                // hEvent keeps Dispose from repeating this.
-                DcdWrapApi.VALRIVIA_DcdFlushData(hFile.Handle);
-                DcdWrapApi.VALRIVIA_DcdCancelRequest(hFile.Handle, requestID);
-                WinCEApi.Win32_CloseHandle(hEvent);
-                hEvent = IntPtr.Zero;
+            } else
+                bWait = false;
+            // Cleanup order is flush and cancel on the driver, then close the event. It runs under
+            // the lock that Dispose takes, and zeroing hEvent keeps either from repeating it.
+            lock (this) {
+                if (hEvent != IntPtr.Zero) {
+                    DcdWrapApi.VALRIVIA_DcdFlushData(hFile.Handle);
+                    DcdWrapApi.VALRIVIA_DcdCancelRequest(hFile.Handle, requestID);
+                    WinCEApi.Win32_CloseHandle(hEvent);
+                    hEvent = IntPtr.Zero;
+                }
             }
         }
 
@@ -189,15 +203,18 @@ namespace Terminal.API {
         /// </summary>
         /// <param name="disposing">Managed release flag: Specify true to release both managed and unmanaged resources, and specify false to release only unmanaged resources.</param>
         protected virtual void Dispose(bool disposing) {
-            // Acts only while an event handle exists. Clearing bWait before signalling makes the
-            // woken thread exit instead of reporting a scan.
-            if (hEvent != IntPtr.Zero) {
-                bWait = false;
-                WinCEApi.SetEvent(hEvent);
-                DcdWrapApi.VALRIVIA_DcdFlushData(hFile.Handle);
-                DcdWrapApi.VALRIVIA_DcdCancelRequest(hFile.Handle, requestID);
-                WinCEApi.Win32_CloseHandle(hEvent);
-                hEvent = IntPtr.Zero;
+            // Clearing bWait before signalling makes the woken thread exit instead of reporting a
+            // scan, and a thread that has not yet made its event exit once it has. The cleanup acts
+            // only while an event handle exists, under the lock the thread takes for its own.
+            bWait = false;
+            lock (this) {
+                if (hEvent != IntPtr.Zero) {
+                    WinCEApi.SetEvent(hEvent);
+                    DcdWrapApi.VALRIVIA_DcdFlushData(hFile.Handle);
+                    DcdWrapApi.VALRIVIA_DcdCancelRequest(hFile.Handle, requestID);
+                    WinCEApi.Win32_CloseHandle(hEvent);
+                    hEvent = IntPtr.Zero;
+                }
             }
         }
 

@@ -63,9 +63,14 @@ public class DecodeTests {
 
     [Fact]
     public void RecurringEventRaisesScannedForEachScan() {
-        Scans.Use("1 FIRST", "8 SECOND");
+        Scans.Use("1 FIRST", "8 SECOND", "1 THIRD");
         BlockingCollection<string> labels = new BlockingCollection<string>();
         string label;
+        using (DcdHandle idle = new DcdHandle(DcdDeviceCap.Barcode)) {
+            DcdEvent disposedAtOnce = new DcdEvent(idle, DcdRequestType.PostRecurring);
+            disposedAtOnce.Dispose();
+            Assert.False(disposedAtOnce.IsListening);
+        }
         using (DcdHandle dcd = new DcdHandle(DcdDeviceCap.Barcode)) {
             dcd.SetReadAhead(true);
             using (DcdEvent dcdEvent = new DcdEvent(dcd, DcdRequestType.PostRecurring)) {
@@ -79,6 +84,14 @@ public class DecodeTests {
                 Assert.True(labels.TryTake(out label, 10000));
                 Assert.Equal("SECOND", label);
                 Assert.True(dcdEvent.IsListening);
+
+                // The stopped listener raises nothing more, and its cleanup spares the new one.
+                dcdEvent.StopScanListener();
+                Assert.True(dcdEvent.StartScanListener());
+                Thread.Sleep(200);
+                Assert.True(dcd.SoftTrigger(DcdInputType.Barcode, 1000));
+                Assert.True(labels.TryTake(out label, 10000));
+                Assert.Equal("THIRD", label);
             }
         }
     }

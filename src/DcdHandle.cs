@@ -13,6 +13,8 @@ namespace Terminal.API {
         IntPtr hFile;
         bool disposed = false;
         byte[] imageBuffer = null;
+        // Keeps imageBuffer in place while it exists, because the driver keeps its address.
+        GCHandle imagePin;
 
         public DcdHandle(int dcdNumber) {
             // Example: dcdNumber 2 opens the driver name "DCD2:".
@@ -213,9 +215,10 @@ namespace Terminal.API {
 
             nCharCount = DcdWrapApi.VALRIVIA_DcdReadString(hFile, reqID, readStr, 256, ref codeID);
 			
-            // -1 means no data and gives null. 0 means a timeout and gives an empty string. A
-            // positive value is the count of characters written.
-            switch (nCharCount) {
+            // -1, or any other negative error, means no data and gives null. 0 means a timeout and
+            // gives an empty string. A positive value is the count of characters written, which
+            // may include the terminator that ends the marshaled string.
+            switch (nCharCount < -1 ? -1 : nCharCount) {
 
 				case -1:
                     decodedStr = null;
@@ -228,7 +231,7 @@ namespace Terminal.API {
                 default:
                     decodedStr = readStr.ToString();
 
-                    if (decodedStr[nCharCount - 1] == '\0')  // Remove termination mark.
+                    if (nCharCount <= decodedStr.Length && decodedStr[nCharCount - 1] == '\0')  // Remove termination mark.
                         decodedStr = decodedStr.Substring(0, nCharCount - 1);
 					
 					break;
@@ -268,8 +271,12 @@ namespace Terminal.API {
 			
 			// The buffer only grows. Example: a 100000-byte buffer is reused when the driver asks
 			// for 80000, and 80000 is passed as the size.
-			if (imageBuffer == null || imageBuffer.Length < nSize) 
+			if (imageBuffer == null || imageBuffer.Length < nSize) {
+				if (imagePin.IsAllocated)
+					imagePin.Free();
 				imageBuffer= new byte[nSize];
+				imagePin = GCHandle.Alloc(imageBuffer, GCHandleType.Pinned);
+			}
 
 			// A zero result returns false but leaves the buffer allocated.
 			if (DcdWrapApi.VALRIVIA_DcdAssignImgBuffer(hFile, imageBuffer, nSize) == 0) 
@@ -292,6 +299,7 @@ namespace Terminal.API {
             
 			// Cleared only after the driver gives up its claim, so a failed call keeps the buffer
 			// and ImageBuffer still returns it.
+			imagePin.Free();
 			imageBuffer = null;
             return true;
         }
@@ -494,6 +502,7 @@ namespace Terminal.API {
                     WinCEApi.Win32_CloseHandle(this.hFile);
 					this.hFile = IntPtr.Zero;
                 }
+                this.disposed = true;
             } 
         } 
 

@@ -151,8 +151,7 @@ namespace Terminal.API {
         internal static extern int VALRIVIA_DcdGetImgBufferSize(IntPtr hDcd);
 
         // The driver keeps the buffer's address until it is unassigned and writes each image into
-        // it. The buffer is as large as the driver asks, which places it among the large objects
-        // that the garbage collector does not move.
+        // it, so DcdHandle keeps the buffer pinned.
         //int VALRIVIA_DcdAssignImgBuffer(HANDLE hDcd, BYTE *buffer, int size);
         [DllImport(DriverDll)]
         internal static extern int VALRIVIA_DcdAssignImgBuffer(IntPtr hDcd, byte[] buffer, int size);

@@ -36,8 +36,10 @@ public class SetupTests {
 
         read.Str = Encoding.ASCII.GetBytes("#?");
         read.CharClass1 = Encoding.ASCII.GetBytes("01");
+        read.CharClass2 = Encoding.ASCII.GetBytes("A");
         Assert.Equal(Padded("#?", 128), read.Str);
         Assert.Equal(Padded("01", 64), read.CharClass1);
+        Assert.Equal(Padded("A", 64), read.CharClass2);
 
         Assert.Throws<DcdException>(() => read.CharClass2 = new byte[65]);
         Assert.Throws<DcdException>(() => new DcdOcrTemplate(new byte[129], null, null));

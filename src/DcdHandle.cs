@@ -26,7 +26,7 @@ namespace Terminal.API {
                 0, 
                 IntPtr.Zero, 
                 3, 
-                (uint)0, 
+                0, 
                 IntPtr.Zero
             );
             
@@ -63,7 +63,7 @@ namespace Terminal.API {
                     0,
                     IntPtr.Zero,
                     3,
-                    (uint)0,
+                    0,
                     IntPtr.Zero
                 );
 

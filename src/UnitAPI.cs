@@ -27,7 +27,7 @@ namespace Terminal.API
 		public static int KbdGetKeyInputState() { return UnitWrapApi.VALRIVIA_KbdGetKeyInputState(); }
 
 		//void VALRIVIA_KbdSetKeyInputState(uint State);
-		public static void KbdSetKeyInputState(KbdState State) { UnitWrapApi.VALRIVIA_KbdSetKeyInputState((int)((uint)State)); }
+		public static void KbdSetKeyInputState(KbdState State) { UnitWrapApi.VALRIVIA_KbdSetKeyInputState((int)State); }
 
 		//int VALRIVIA_UnitGetBootType();
 		public static UnitBoot UnitGetBootType(){ return (UnitBoot)UnitWrapApi.VALRIVIA_UnitGetBootType(); }

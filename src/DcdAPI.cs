@@ -56,8 +56,7 @@ namespace Terminal.API {
         public static long TestParams(DcdParam[] paramArray) {
             // The native result is pointer-sized. ToInt64 keeps a -1 result as -1 with both 32-bit
             // and 64-bit pointers.
-            IntPtr pReturn = DcdWrapApi.VALRIVIA_DcdTestParams(paramArray, paramArray.Length);
-            return pReturn.ToInt64();
+            return DcdWrapApi.VALRIVIA_DcdTestParams(paramArray, paramArray.Length).ToInt64();
         }
 
         /// <summary>
@@ -123,7 +122,7 @@ namespace Terminal.API {
             // On failure the method returns null rather than an empty array, so callers must test
             // for null before indexing.
             if (DcdWrapApi.VALRIVIA_DcdEnumDevices(deviceIDs)) {
-                devCap = new DcdDeviceCap[9];
+                devCap = new DcdDeviceCap[deviceIDs.Length];
                 for (int i = 0; i < deviceIDs.Length; i++) {
                     // Each driver value is reinterpreted as capability flags, and DcdHandle
                     // matches requested capabilities against these bits.

@@ -211,9 +211,7 @@ namespace Terminal.API {
             // The driver fills at most 256 characters and may update codeID.
             StringBuilder readStr = new StringBuilder(256); 
             string decodedStr = null;
-            int nCharCount = -1;
-
-            nCharCount = DcdWrapApi.VALRIVIA_DcdReadString(hFile, reqID, readStr, 256, ref codeID);
+            int nCharCount = DcdWrapApi.VALRIVIA_DcdReadString(hFile, reqID, readStr, 256, ref codeID);
 			
             // -1, or any other negative error, means no data and gives null. 0 means a timeout and
             // gives an empty string. A positive value is the count of characters written, which

@@ -381,12 +381,9 @@ namespace Terminal.API
         	return DcdAPI.SetParam(IMAGER_ILLUMINATE_ENABLE, enable);
         }
         
-        /// <summary>
-        /// The parameter is named enable but is written to IMAGER_AIM_MODE as given.
-        /// </summary>
-        public static bool SetImagerAimMode(int enable)
+        public static bool SetImagerAimMode(int mode)
         {
-        	return DcdAPI.SetParam(IMAGER_AIM_MODE, enable);
+        	return DcdAPI.SetParam(IMAGER_AIM_MODE, mode);
         }
 
         public static bool SetImagerAimEnable(int enable)
@@ -469,12 +466,9 @@ namespace Terminal.API
         	return DcdAPI.SetParam(LABEL_PROG_ENABLE, enable);
         }        
         
-        /// <summary>
-        /// The parameter is named enable but is forwarded as the volume value without change.
-        /// </summary>
-        public static bool SetBeeperVolume(int enable)
+        public static bool SetBeeperVolume(int volume)
         {
-        	return DcdAPI.SetParam(BEEPER_VOLUME, enable);
+        	return DcdAPI.SetParam(BEEPER_VOLUME, volume);
         }        
 
 
@@ -1574,13 +1568,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(CODE39_ENABLE, enable);
         }
 
-        /// <summary>
-        /// Level setters take an argument named enable. Whatever int is passed goes through
-        /// unchanged.
-        /// </summary>
-        public static bool SetCode39Level(int enable)
+        public static bool SetCode39Level(int level)
         {
-            return DcdAPI.SetParam(CODE39_LEVEL, enable);
+            return DcdAPI.SetParam(CODE39_LEVEL, level);
         }
 
         public static bool SetCode39EnableCheck(int enable)
@@ -1651,9 +1641,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(TRIOPTIC_ENABLE, enable);
         }
 
-        public static bool SetTriopticLevel(int enable)
+        public static bool SetTriopticLevel(int level)
         {
-            return DcdAPI.SetParam(TRIOPTIC_LEVEL, enable);
+            return DcdAPI.SetParam(TRIOPTIC_LEVEL, level);
         }
 
         public static bool SetTriopticRedundancy(int val)
@@ -1698,9 +1688,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(S25_ENABLE, enable);
         }
 
-        public static bool SetS25Level(int enable)
+        public static bool SetS25Level(int level)
         {
-            return DcdAPI.SetParam(S25_LEVEL, enable);
+            return DcdAPI.SetParam(S25_LEVEL, level);
         }
 
         public static bool SetS25EnableCheck(int enable)
@@ -1756,9 +1746,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(M25_ENABLE, enable);
         }
 
-        public static bool SetM25Level(int enable)
+        public static bool SetM25Level(int level)
         {
-            return DcdAPI.SetParam(M25_LEVEL, enable);
+            return DcdAPI.SetParam(M25_LEVEL, level);
         }
 
         public static bool SetM25EnableCheck(int enable)
@@ -1807,9 +1797,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(I25_ENABLE, enable);
         }
 
-        public static bool SetI25Level(int enable)
+        public static bool SetI25Level(int level)
         {
-            return DcdAPI.SetParam(I25_LEVEL, enable);
+            return DcdAPI.SetParam(I25_LEVEL, level);
         }
 
         public static bool SetI25EnableCheck(int enable)
@@ -1864,9 +1854,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(CODABAR_ENABLE, enable);
         }
 
-        public static bool SetCodabarLevel(int enable)
+        public static bool SetCodabarLevel(int level)
         {
-            return DcdAPI.SetParam(CODABAR_LEVEL, enable);
+            return DcdAPI.SetParam(CODABAR_LEVEL, level);
         }
 
         public static bool SetCodabarEnableCheck(int enable)
@@ -1931,9 +1921,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(CODE93_ENABLE, enable);
         }
 
-        public static bool SetCode93Level(int enable)
+        public static bool SetCode93Level(int level)
         {
-            return DcdAPI.SetParam(CODE93_LEVEL, enable);
+            return DcdAPI.SetParam(CODE93_LEVEL, level);
         }
 
         public static bool SetCode93MinLength(int val)
@@ -1973,9 +1963,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(CODE128_ENABLE, enable);
         }
 
-        public static bool SetCode128Level(int enable)
+        public static bool SetCode128Level(int level)
         {
-            return DcdAPI.SetParam(CODE128_LEVEL, enable);
+            return DcdAPI.SetParam(CODE128_LEVEL, level);
         }
         
         public static bool SetCode128EnableUCC128(int enable)
@@ -2025,9 +2015,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(UPCA_ENABLE, enable);
         }
 
-        public static bool SetUPCALevel(int enable)
+        public static bool SetUPCALevel(int level)
         {
-            return DcdAPI.SetParam(UPCA_LEVEL, enable);
+            return DcdAPI.SetParam(UPCA_LEVEL, level);
         }
 
         public static bool SetUPCASendCheck(int enable)
@@ -2061,9 +2051,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(UPCE0_ENABLE, enable);
         }
         
-        public static bool SetUPCELevel(int enable)
+        public static bool SetUPCELevel(int level)
         {
-            return DcdAPI.SetParam(UPCE_LEVEL, enable);
+            return DcdAPI.SetParam(UPCE_LEVEL, level);
         }
 
         public static bool SetUPCESendCheck(int enable)
@@ -2097,9 +2087,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(EAN13_ENABLE, enable);
         }
         
-        public static bool SetEAN13Level(int enable)
+        public static bool SetEAN13Level(int level)
         {
-            return DcdAPI.SetParam(EAN13_LEVEL, enable);
+            return DcdAPI.SetParam(EAN13_LEVEL, level);
         }
 
         public static bool SetEAN13SendCheck(int enable)
@@ -2148,9 +2138,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(EAN8_ENABLE, enable);
         }
         
-        public static bool SetEAN8Level(int enable)
+        public static bool SetEAN8Level(int level)
         {
-            return DcdAPI.SetParam(EAN8_LEVEL, enable);
+            return DcdAPI.SetParam(EAN8_LEVEL, level);
         }
 
         public static bool SetEAN8SendCheck(int enable)
@@ -2205,9 +2195,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(MSI_ENABLE, enable);
         }
         
-        public static bool SetMSILevel(int enable)
+        public static bool SetMSILevel(int level)
         {
-            return DcdAPI.SetParam(MSI_LEVEL, enable);
+            return DcdAPI.SetParam(MSI_LEVEL, level);
         }
 
         public static bool SetMSIRequire2Check(int enable)
@@ -2262,9 +2252,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(RSS14_ENABLE, enable);
         }
         
-        public static bool SetRss14Level(int enable)
+        public static bool SetRss14Level(int level)
         {
-            return DcdAPI.SetParam(RSS14_LEVEL, enable);
+            return DcdAPI.SetParam(RSS14_LEVEL, level);
         }
 
         public static bool SetRss14ToUCC128(int enable)
@@ -2293,9 +2283,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(RSS_LIMIT_ENABLE, enable);
         }
         
-        public static bool SetRssLimitLevel(int enable)
+        public static bool SetRssLimitLevel(int level)
         {
-            return DcdAPI.SetParam(RSS_LIMIT_LEVEL, enable);
+            return DcdAPI.SetParam(RSS_LIMIT_LEVEL, level);
         }
 
         public static bool SetRssLimitToUCC128(int enable)
@@ -2324,9 +2314,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(RSS_EXP_ENABLE, enable);
         }
                 
-        public static bool SetRssExpLevel(int enable)
+        public static bool SetRssExpLevel(int level)
         {
-            return DcdAPI.SetParam(RSS_EXP_LEVEL, enable);
+            return DcdAPI.SetParam(RSS_EXP_LEVEL, level);
         }
         
         public static bool SetRssExpToUCC128(int enable)
@@ -2685,12 +2675,9 @@ namespace Terminal.API
             return DcdAPI.SetParam(TAG_READ_BEEP_ENABLE, enable);
         }
 
-        /// <summary>
-        /// The argument is named enable but is written to RFID_READ_POWER_MODE as given.
-        /// </summary>
-        public static bool SetRFIDReadPowerMode(int enable)
+        public static bool SetRFIDReadPowerMode(int mode)
         {
-            return DcdAPI.SetParam(RFID_READ_POWER_MODE, enable);
+            return DcdAPI.SetParam(RFID_READ_POWER_MODE, mode);
         }
 
         public static bool SetRFIDAllowDuplicates(int enable)

@@ -55,8 +55,7 @@ namespace Terminal.API
 		Delay495 = 6,
 		/// <summary>550 milisecond delay</summary>
 		Delay550 = 7,
-		/// <summary>605 mi
-		/// lisecond delay</summary>
+		/// <summary>605 milisecond delay</summary>
 		Delay605 = 8,
 		/// <summary>660 milisecond delay</summary>
 		Delay660 = 9,
